@@ -1,0 +1,31 @@
+/*
+ * Holds one inventory-count header, keyed by Id and InvId within CiaId and BodId, with InvNombre,
+ * Fecha, Tipo and Estado.
+ */
+using System;
+
+#nullable disable
+
+namespace Entities.Models
+{
+    public partial class TInventario
+    {
+        public long Id { get; set; }
+        public string CiaId { get; set; }
+        public string BodId { get; set; }
+        public string InvId { get; set; }
+        public string InvNombre { get; set; }
+        public DateTime? Fecha { get; set; }
+        public string Tipo { get; set; }
+        public string Estado { get; set; }
+        /// <summary>
+        /// Pasillo is text but Nivel is a nullable int. TipoValor and Valor are a pair of strings
+        /// with no fixed type for the value.
+        /// </summary>
+        public string Pasillo { get; set; }
+        public int? Nivel { get; set; }
+        public string CtaId { get; set; }
+        public string TipoValor { get; set; }
+        public string Valor { get; set; }
+    }
+}

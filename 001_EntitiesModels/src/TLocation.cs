@@ -1,0 +1,44 @@
+/*
+ * Stores a location's measurements, type fields and layout fields, such as Pasillo and Nivel. It
+ * links to one TBodega and to many TLocite and TMovUbica rows.
+ */
+using System.Collections.Generic;
+
+namespace Entities.Models;
+
+public class TLocation
+{
+    public long Id { get; set; }
+    public string CiaId { get; set; }
+    public string BodId { get; set; }
+    public string ZonId { get; set; }
+    public string LocId { get; set; }
+    public string LocNombre { get; set; }
+    public int? LocSec { get; set; }
+    /// <summary>
+    /// LocVolumen is stored alongside LocLon, LocAncho and LocAlto, and this class does not derive
+    /// it from them.
+    /// </summary>
+    public decimal? LocVolumen { get; set; }
+    public decimal? LocLon { get; set; }
+    public decimal? LocAncho { get; set; }
+    public decimal? LocAlto { get; set; }
+    public decimal? LocPeso { get; set; }
+    public string LocTipo { get; set; }
+    public string LocPick { get; set; }
+    public string AreId { get; set; }
+    public string Palet { get; set; }
+    public string LocMtpl { get; set; }
+    public string Uso { get; set; }
+    public string Pasillo { get; set; }
+    public int? Nivel { get; set; }
+    public int? QtyPalets { get; set; }
+    public string DefaultInt { get; set; }
+
+    public virtual TBodega TBodega { get; set; }
+    /// <summary>
+    /// Both collections start as null on a new instance because they have no initializer.
+    /// </summary>
+    public virtual ICollection<TLocite> TLocites { get; set; }
+    public virtual ICollection<TMovUbica> TMovUbicas { get; set; }
+}

@@ -1,0 +1,11 @@
+/*
+ * Pairs two required movement ids, MovId and MovId2, in one row.
+ */
+namespace Entities.Models;
+
+public partial class TMovgm
+{
+    public string MovId { get; set; } = null!;
+
+    public string MovId2 { get; set; } = null!;
+}

@@ -1,0 +1,11 @@
+/*
+ * Single-column row holding one nullable date, Fecv.
+ */
+using System;
+
+namespace Entities.Models;
+
+public partial class TmpFecv
+{
+    public DateTime? Fecv { get; set; }
+}

@@ -1,0 +1,33 @@
+/*
+ * Carries one stock-reservation line as plain settable properties with no logic or relationships.
+ */
+using System;
+
+#nullable disable
+
+namespace Entities.Models
+{
+    public class TmpReserva
+    {
+        public string CiaId { get; set; }
+        public string CtaId { get; set; }
+        public string BodId { get; set; }
+        public string CodRes { get; set; }
+        public string UsuId { get; set; }
+        /// <summary>
+        /// LineaNo is a non-nullable int, so it reads 0 when never set, unlike QtyRes, which stays
+        /// null.
+        /// </summary>
+        public int LineaNo { get; set; }
+        public string IteId { get; set; }
+        public string Lote { get; set; }
+        public string Serie { get; set; }
+        public DateTime? Fifo { get; set; }
+        public DateTime? Fecv { get; set; }
+        public int? QtyRes { get; set; }
+        public string LocId { get; set; }
+        public string EstId { get; set; }
+        public string Palet { get; set; }
+        public string ResId { get; set; }
+    }
+}

@@ -1,0 +1,157 @@
+/*
+ * Read-only row shape joining stock columns (Qty, QtyRes, Lote, Serie, Fifo, Fecv, LocId, Palet,
+ * Costo, Precio) with many Ite-prefixed and Ext columns. Almost every column may be null; Alerta
+ * and recnum are the only non-nullable value types.
+ */
+using System;
+
+#nullable disable
+
+namespace Entities.Models;
+
+public class VExistencia
+{
+    /// <summary>
+    /// Id is a string, and EF Core treats a property named Id as the key by convention unless
+    /// configured otherwise.
+    /// </summary>
+    public string Id { get; set; }
+
+    public string CiaId { get; set; }
+
+    public string CtaId { get; set; }
+
+    public string BodId { get; set; }
+
+    public string IteId { get; set; }
+
+    public int? Qty { get; set; }
+
+    /// <summary>
+    /// Both quantities are nullable, so lifted arithmetic carries null through: Qty 10 minus QtyRes
+    /// null yields null, not 10; use ?? 0 first when a number is required.
+    /// </summary>
+    public int? QtyRes { get; set; }
+
+    public string EstId { get; set; }
+
+    public string Lote { get; set; }
+
+    public string Serie { get; set; }
+
+    /// <summary>
+    /// Fifo and Fecv are DateTime? here, while IteFifo and IteFecv below are strings, so the pairs
+    /// cannot be compared without conversion.
+    /// </summary>
+    public DateTime? Fifo { get; set; }
+
+    public DateTime? Fecv { get; set; }
+
+    public string LocId { get; set; }
+
+    public string Palet { get; set; }
+
+    public decimal? Costo { get; set; }
+
+    public decimal? Precio { get; set; }
+
+    public string ControlNo { get; set; }
+
+    public string ResId { get; set; }
+
+    public decimal? Peso { get; set; }
+
+    public string IteNombre { get; set; }
+
+    public string ClaId { get; set; }
+
+    public string GruId { get; set; }
+
+    public string SizId { get; set; }
+
+    public string ColId { get; set; }
+
+    public string ModId { get; set; }
+
+    public string IteUom { get; set; }
+
+    public string IteUpc { get; set; }
+
+    public string IteId2 { get; set; }
+
+    public int? IteVida { get; set; }
+
+    public string IteLote { get; set; }
+
+    public string IteSerie { get; set; }
+
+    public string IteFecv { get; set; }
+
+    public string IteFifo { get; set; }
+
+    public decimal? IteLon { get; set; }
+
+    public decimal? IteAlto { get; set; }
+
+    public decimal? IteAncho { get; set; }
+
+    public decimal? IteVol { get; set; }
+
+    public string IteUvol { get; set; }
+
+    public decimal? ItePeso { get; set; }
+
+    public string IteUpeso { get; set; }
+
+    public decimal? IteCosto { get; set; }
+
+    public decimal? ItePrecio { get; set; }
+
+    public string IteFoto { get; set; }
+
+    public decimal? ExtMin { get; set; }
+
+    public decimal? ExtMax { get; set; }
+
+    public decimal? ExtReo { get; set; }
+
+    public string IteAbc { get; set; }
+
+    public string IteEstado { get; set; }
+
+    public string IteRotacion { get; set; }
+
+    public int? IteReabasto { get; set; }
+
+    public int? IteDiasVen { get; set; }
+
+    public int? IteCajatendido { get; set; }
+
+    public int? IteTendidopalet { get; set; }
+
+    public string IteUser1 { get; set; }
+
+    public string IteUser2 { get; set; }
+
+    public string IteUser3 { get; set; }
+
+    public string IteUser4 { get; set; }
+
+    public string IteUser5 { get; set; }
+
+    /// <summary>
+    /// Ipeso is text, unlike the decimal Peso and ItePeso.
+    /// </summary>
+    public string Ipeso { get; set; }
+
+    /// <summary>
+    /// Alerta is non-nullable, so a NULL in its column makes EF Core throw while materializing the
+    /// row.
+    /// </summary>
+    public int Alerta { get; set; }
+
+    /// <summary>
+    /// The lowercase name maps by convention to a column spelled recnum.
+    /// </summary>
+    public long recnum { get; set; }
+}

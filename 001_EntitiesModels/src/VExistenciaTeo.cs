@@ -1,0 +1,21 @@
+/*
+ * Same properties as VExistenciaFi; nullable Qty lets a NULL quantity load without error.
+ */
+#nullable disable
+
+namespace Entities.Models;
+
+public class VExistenciaTeo
+{
+    public string CiaId { get; set; }
+
+    public string BodId { get; set; }
+
+    public string CtaId { get; set; }
+
+    public string IteId { get; set; }
+
+    public string LocId { get; set; }
+
+    public int? Qty { get; set; }
+}

@@ -1,0 +1,62 @@
+using System;
+
+namespace Entities.Models;
+
+public partial class TIngIntegra
+{
+    public string? CiaId { get; set; }
+
+    public string? CtaId { get; set; }
+
+    public string? BodId { get; set; }
+
+    public string? ControlNo { get; set; }
+
+    public string? Tipo { get; set; }
+
+    public string? ProId { get; set; }
+
+    public string? CliId { get; set; }
+
+    public DateTime? FechaCreacion { get; set; }
+
+    public DateTime? FechaRequerido { get; set; }
+
+    public string? Estado { get; set; }
+
+    public string? IngUser1 { get; set; }
+
+    public string? IngUser2 { get; set; }
+
+    public string? Transporte { get; set; }
+
+    public string? Correlativo { get; set; }
+
+    public string? Marchamo { get; set; }
+
+    public string? Expediente { get; set; }
+
+    public string? Contenedor { get; set; }
+
+    public string? ControlNo2 { get; set; }
+
+    public DateTime? FecLlegada { get; set; }
+
+    public DateTime? FecDescarga { get; set; }
+
+    public string? HorLlegada { get; set; }
+
+    public string? HorIniDescarga { get; set; }
+
+    public string? HorFinDescarga { get; set; }
+
+    public string? UsuarioTraslada { get; set; }
+
+    public DateTime? FechaTraslado { get; set; }
+
+    public long Id { get; set; }
+
+    public string? UsuCreacion { get; set; }
+
+    public DateTime? FechaHora { get; set; }
+}

@@ -1,0 +1,23 @@
+namespace Entities.Models
+{
+    public partial class TTempComparaFisTeo
+    {
+        public string IteId { get; set; } = null!;
+        public string? IteNombre { get; set; }
+        public string LocId { get; set; } = null!;
+        public string? Pasillo { get; set; }
+        public int? Qtyt { get; set; }
+        public int? Qtyf { get; set; }
+        public int? Qtys { get; set; }
+        public int? Qtyfal { get; set; }
+        public int? Factor { get; set; }
+        public int? Qtytc { get; set; }
+        public int? Qtytu { get; set; }
+        public int? Qtyfc { get; set; }
+        public int? Qtyfu { get; set; }
+        public int? Qtysc { get; set; }
+        public int? Qtysu { get; set; }
+        public int? Qtyfalc { get; set; }
+        public int? Qtyfalu { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace Entities.Models
+{
+    public partial class TUsuario
+    {
+        public TUsuario()
+        {
+            TCorreos = new HashSet<TCorreo>();
+            TUsuarioCia = new HashSet<TUsuarioCium>();
+        }
+
+        public string UsuId { get; set; } = null!;
+        public string UsuNombre { get; set; } = null!;
+        public string? CtaId { get; set; }
+        public string DepId { get; set; } = null!;
+        public string UsuPsw { get; set; } = null!;
+        public string? PerId { get; set; }
+        public string UsuEstado { get; set; } = null!;
+        public string Email { get; set; } = null!;
+        public string? Perfil { get; set; }
+
+        public virtual ICollection<TCorreo> TCorreos { get; set; }
+        public virtual ICollection<TUsuarioCium> TUsuarioCia { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace Entities.Models;
+
+public partial class TmpFacturaLote
+{
+    [Key]
+    public long Id { get; set; }
+
+    public string? CiaId { get; set; }
+
+    public string? CtaId { get; set; }
+
+    public string? BodId { get; set; }
+
+    public string? ControlNo { get; set; }
+
+    public string? Consolida { get; set; }
+
+    public string? IteId { get; set; }
+
+    public string? Lote { get; set; }
+
+    public DateTime? Fecv { get; set; }
+
+    public int? Qty { get; set; }
+
+    public int? QtyAve { get; set; }
+
+    public decimal? Peso { get; set; }
+
+    public decimal? PesoAve { get; set; }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Entities.Models;
+
+public partial class TmpFecv
+{
+    public DateTime? Fecv { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Entities.Models;
+
+public partial class TmpLocation
+{
+    public string? LocId { get; set; }
+}

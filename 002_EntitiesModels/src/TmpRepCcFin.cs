@@ -1,0 +1,42 @@
+using System;
+
+namespace Entities.Models;
+
+public partial class TmpRepCcFin
+{
+    public string? CiaId { get; set; }
+
+    public string? BodId { get; set; }
+
+    public string? CtaId { get; set; }
+
+    public string? InvId { get; set; }
+
+    public DateTime? Fecha { get; set; }
+
+    public string? GruId { get; set; }
+
+    public string? GruNombre { get; set; }
+
+    public string? Pasillo { get; set; }
+
+    public int? Nivel { get; set; }
+
+    public int? UbcCon { get; set; }
+
+    public int? UbcAju { get; set; }
+
+    public int? QtyWms { get; set; }
+
+    public int? QtyFis { get; set; }
+
+    public int? QtySob { get; set; }
+
+    public int? QtyFal { get; set; }
+
+    public int? QtyDif { get; set; }
+
+    public double? PorExa { get; set; }
+
+    public double? DifAbs { get; set; }
+}
