@@ -15,6 +15,10 @@ namespace Entities.Models;
 
 public partial class WMSContext : IdentityDbContext
 {
+    public WMSContext(DbContextOptions<WMSContext> options) : base(options)
+    {
+    }
+
     /// <summary>
     /// Every set here is virtual with a public getter and setter. DbContext assigns a DbSet
     /// instance to each such property when the context is constructed, so callers never create one.
@@ -482,7 +486,7 @@ public partial class WMSContext : IdentityDbContext
     /// </summary>
     protected override void OnModelCreating(ModelBuilder modelBuilder)
     {
-
+        base.OnModelCreating(modelBuilder);
         // All model configuration is routed through the partial method, so keys, table names and
         // relationships can be declared in another part of WMSContext. If no part supplies a body,
         // C# removes this call together with the declaration, and it costs nothing at run time.
