@@ -22,7 +22,7 @@ public sealed class WMSContextTests : IDisposable
     private WMSContext Open() => new(options);
 
     [Fact]
-    public void Schema_is_created_and_every_table_set_can_be_queried()
+    public void Schema_is_created_and_model_and_Identity_sets_can_be_queried()
     {
         using var db = Open();
         Assert.Empty(db.TCias);
