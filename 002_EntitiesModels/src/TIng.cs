@@ -61,17 +61,16 @@ public partial class TIng
     /// <summary>
     /// Computed on every read and, having no setter, not mapped to a column by EF Core convention.
     /// </summary>
-    public DateTime? HoraLlegada { get => Convert.ToDateTime(HorLlegada); }
+    public DateTime? HoraLlegada { get => string.IsNullOrEmpty(HorLlegada) ? null : Convert.ToDateTime(HorLlegada); }
 
     /// <summary>
-    /// Convert.ToDateTime turns a null string into DateTime.MinValue, so this never returns null;
-    /// unparsable text throws FormatException.
+    /// Null or empty text gives null; other unparsable text throws FormatException.
     /// </summary>
-    public DateTime? HoraIniDescarga { get => Convert.ToDateTime(HorIniDescarga); }
+    public DateTime? HoraIniDescarga { get => string.IsNullOrEmpty(HorIniDescarga) ? null : Convert.ToDateTime(HorIniDescarga); }
 
     /// <summary>
     /// Parsing uses the current culture; a time-only value like "14:30" yields today's date at
     /// 14:30.
     /// </summary>
-    public DateTime? HoraFinDescarga { get => Convert.ToDateTime(HorFinDescarga); }
+    public DateTime? HoraFinDescarga { get => string.IsNullOrEmpty(HorFinDescarga) ? null : Convert.ToDateTime(HorFinDescarga); }
 }

@@ -143,7 +143,8 @@ public sealed class WMSContextTests : IDisposable
     {
         var ing = SaveAndReadReceipt(new DateTime(2026, 3, 5), "14:30");
         Assert.Equal(DateTime.Today.AddHours(14).AddMinutes(30), ing.HoraLlegada);
-        Assert.Equal(DateTime.MinValue, ing.HoraFinDescarga);
+        Assert.Null(ing.HoraFinDescarga);
+        Assert.Null(SaveAndReadReceipt(null, "").HoraLlegada);
         Assert.Throws<FormatException>(() => SaveAndReadReceipt(null, "late").HoraLlegada);
     }
 #endif
