@@ -5,7 +5,6 @@ using Microsoft.EntityFrameworkCore;
 
 namespace Entities.Models
 {
-#nullable disable
     public partial class WMSContext : IdentityDbContext
     {
         public WMSContext()
